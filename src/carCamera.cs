@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class carCamera : MonoBehaviour {
+
+	public static int cameraMode;
+}
