@@ -3,16 +3,16 @@ using UnityEngine;
 public class OpenIABTest : MonoBehaviour {
 
 	public static OpenIABTest instance;
-    AdsManager manager;
-    IAPManager imanager;
+    AdsManager adsManager;
+    IAPManager iapManager;
 
     // Use this for initialization
     void Start() 
 	{
         // Set in Start, so it is still unset during other scripts' Awake.
         instance = this;
-        manager= AdsManager.defaultManager;
-        imanager= IAPManager.defaultManager;
+        adsManager= AdsManager.defaultManager;
+        iapManager= IAPManager.defaultManager;
 
     }
     public void purchased(IAPResult result, string response)
@@ -31,7 +31,7 @@ public class OpenIABTest : MonoBehaviour {
     public void ononedollaropeniabtest()
     {
         // The product ID; it has to match the store listing.
-        imanager.ConsumeItem("onedollar");
+        iapManager.ConsumeItem("onedollar");
     }
 
     public void onupdatecoinsnew()
@@ -41,27 +41,27 @@ public class OpenIABTest : MonoBehaviour {
 
     public void ShowAdmob()
     {
-        manager.ShowAdmobInterstitial(string.Empty);
+        adsManager.ShowAdmobInterstitial(string.Empty);
     }
         
     public void showunityrewardednew()
     {
-        manager.onshowcontineunityreward();
+        adsManager.onshowcontineunityreward();
     }
 
     public void ShowUnity()
     {
-        manager.ShowUnityAd();
+        adsManager.ShowUnityAd();
     }
 
     public void ShowChartboost()
     {
-        manager.ShowChartboostInterstitial();
+        adsManager.ShowChartboostInterstitial();
     }
 
     public void ShowChartboostInterstitialnew()
     {
-        manager.ShowChartboostInterstitial();
+        adsManager.ShowChartboostInterstitial();
     }
     public void showunityadmobnew()
     {
@@ -71,7 +71,7 @@ public class OpenIABTest : MonoBehaviour {
 
     public void onshowunityadmoblevelfail()
     {
-        manager.showunityadmob();
+        adsManager.showunityadmob();
         Debug.Log("level fail aadsss");
     }
 
@@ -83,12 +83,12 @@ public class OpenIABTest : MonoBehaviour {
 
     public void showunitycharbosstnewwwwww()
     {
-        manager.showunitycharboost();
+        adsManager.showunitycharboost();
     }
 
     public void showunityrewardedvideocontinue()
     {
-        manager.onshowcontineunityreward();
+        adsManager.onshowcontineunityreward();
     }
 
  
