@@ -88,7 +88,6 @@ public class HandleFeedback : MonoBehaviour
 
     public void more_yes()
     {
-        string url = "https://play.google.com/store/apps/developer?id=Example%20Studio";
-        Application.OpenURL(url);
+        Application.OpenURL("https://play.google.com/store/apps/developer?id=Example%20Studio");
     }
 }
